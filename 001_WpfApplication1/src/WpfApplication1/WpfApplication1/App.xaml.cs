@@ -1,0 +1,10 @@
+using System.Windows;
+
+namespace WpfApplication1 {
+
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : Application {
+    }
+}

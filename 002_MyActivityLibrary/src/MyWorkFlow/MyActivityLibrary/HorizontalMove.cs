@@ -1,0 +1,52 @@
+using System;
+using System.Activities;
+using System.Windows;
+using System.Windows.Media;
+using System.Windows.Media.Animation;
+using GifImageLib;
+
+namespace MyActivityLibrary
+{
+    //水平移动动画
+    public sealed class HorizontalMove : CodeActivity
+    {
+        //起始位置
+        public double StartPosition { get; set; }
+
+        //结束位置
+        public double EndPosition { get; set; }
+
+        //水平总时间
+        public double HTimeSpan { get; set; }
+
+        //开始时刻
+        public double StartTime { get; set; }
+
+        //对象
+        public InArgument<GifImage> myShape { get; set; }
+
+        protected override void Execute(CodeActivityContext context)
+        {
+            //执行代码
+            dh(StartPosition, EndPosition, StartTime, HTimeSpan, myShape.Get(context));
+        }
+
+
+        public void dh(double f, double t, double btime, double time ,GifImage obj)
+        {
+            DoubleAnimation myDoubleAnimation1 = new DoubleAnimation
+            {
+                From = f,
+                To = t,
+                Duration = new Duration(TimeSpan.FromSeconds(time)),
+                BeginTime = TimeSpan.FromSeconds(btime),
+            };
+
+            Storyboard.SetTargetName(myDoubleAnimation1, obj.Name);
+            Storyboard.SetTargetProperty(myDoubleAnimation1, new PropertyPath("(0).(1)", UIElement.RenderTransformProperty, TranslateTransform.XProperty));
+            myStoryboard.story.Children.Add(myDoubleAnimation1);
+            myStoryboard.story.Begin(obj);
+        }
+
+    }
+}
