@@ -28,11 +28,11 @@ namespace MyActivityLibrary
         protected override void Execute(CodeActivityContext context)
         {
             //执行代码
-            dh(StartPosition, EndPosition, StartTime, VTimeSpan, myShape.Get(context));
+            Animate(StartPosition, EndPosition, StartTime, VTimeSpan, myShape.Get(context));
         }
 
 
-        public void dh(double f, double t, double btime, double time, GifImage obj)
+        public void Animate(double f, double t, double btime, double time, GifImage obj)
         {
             DoubleAnimation myDoubleAnimation1 = new DoubleAnimation
             {
